@@ -243,9 +243,9 @@ namespace PACManager {
          DirectoryInfo info = new DirectoryInfo(directory);
          if (!info.Exists) throw new InvalidOperationException("Specified path is invalid.");
          // With directory C:\keys and prefix "site", part two becomes C:\keys\site-2of3.XML. The
-         // separator is a fixed backslash, and LoadParts builds the same names, so both format
+         // separator is the platform's own, and LoadParts builds the same names, so both format
          // strings must stay equal.
-         string files = "{0}\\{1}-{2}of{3}.XML";
+         string files = "{0}" + Path.DirectorySeparatorChar + "{1}-{2}of{3}.XML";
          string satOnePath = string.Format(files, new Object[] { info.FullName, prefix, "1", "3" });
          string satTwoPath = string.Format(files, new Object[] { info.FullName, prefix, "2", "3" });
          string satThreePath = string.Format(files, new Object[] { info.FullName, prefix, "3", "3" });
@@ -263,7 +263,7 @@ namespace PACManager {
          KeyStorageRecord result = new KeyStorageRecord();
          DirectoryInfo info = new DirectoryInfo(directory);
          if (!info.Exists) throw new InvalidOperationException("Specified path is invalid.");
-         string files = "{0}\\{1}-{2}of{3}.XML";
+         string files = "{0}" + Path.DirectorySeparatorChar + "{1}-{2}of{3}.XML";
          string satOnePath = string.Format(files, new Object[] { info.FullName, prefix, "1", "3" });
          string satTwoPath = string.Format(files, new Object[] { info.FullName, prefix, "2", "3" });
          string satThreePath = string.Format(files, new Object[] { info.FullName, prefix, "3", "3" });
