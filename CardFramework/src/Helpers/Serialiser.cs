@@ -26,7 +26,7 @@ namespace CardFramework.Helpers
         public static T Load(string path)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
-            using (FileStream stream = new FileStream(path, FileMode.Open))
+            using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
                 return (T)serializer.Deserialize(stream);
             }
