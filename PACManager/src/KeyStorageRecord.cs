@@ -149,95 +149,95 @@ namespace PACManager {
       /// share has the same length as the field it hides.
       /// </summary>
       public static void SaveParts(KeyStorageRecord record, string directory, string prefix) {
-         KeyStorageRecord satOne = new KeyStorageRecord();
-         KeyStorageRecord satTwo = new KeyStorageRecord();
-         KeyStorageRecord satThree = new KeyStorageRecord();
-         satOne.Part = 1;
-         satOne.PartCount = 3;
-         satTwo.Part = 2;
-         satTwo.PartCount = 3;
-         satThree.Part = 3;
-         satThree.PartCount = 3;
+         KeyStorageRecord partOne = new KeyStorageRecord();
+         KeyStorageRecord partTwo = new KeyStorageRecord();
+         KeyStorageRecord partThree = new KeyStorageRecord();
+         partOne.Part = 1;
+         partOne.PartCount = 3;
+         partTwo.Part = 2;
+         partTwo.PartCount = 3;
+         partThree.Part = 3;
+         partThree.PartCount = 3;
          // This must run before the hashes are copied into the parts below. Otherwise the parts
          // would carry hashes that are stale or null. It also overwrites the hash fields on the
          // caller's record.
          record.ComputeHashes();
-         satOne.IAKeyAdmin = new RSAKey();
-         satTwo.IAKeyAdmin = new RSAKey();
-         satThree.IAKeyAdmin = new RSAKey();
-         satOne.IAKeyAdmin.P = Crypto.CreateRandomEntropy(record.IAKeyAdmin.P.Length);
-         satTwo.IAKeyAdmin.P = Crypto.CreateRandomEntropy(record.IAKeyAdmin.P.Length);
-         // satThree = P ^ s1 ^ s2, so s1 ^ s2 ^ satThree gives P again. For example, with P byte
+         partOne.IAKeyAdmin = new RSAKey();
+         partTwo.IAKeyAdmin = new RSAKey();
+         partThree.IAKeyAdmin = new RSAKey();
+         partOne.IAKeyAdmin.P = Crypto.CreateRandomEntropy(record.IAKeyAdmin.P.Length);
+         partTwo.IAKeyAdmin.P = Crypto.CreateRandomEntropy(record.IAKeyAdmin.P.Length);
+         // partThree = P ^ s1 ^ s2, so s1 ^ s2 ^ partThree gives P again. For example, with P byte
          // 0x5A, s1 0x0F and s2 0xF0, share three is 0xA5, and 0x0F ^ 0xF0 ^ 0xA5 = 0x5A.
-         satThree.IAKeyAdmin.P = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.P, satOne.IAKeyAdmin.P), satTwo.IAKeyAdmin.P);
-         satOne.IAKeyAdmin.Q = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Q.Length);
-         satTwo.IAKeyAdmin.Q = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Q.Length);
-         satThree.IAKeyAdmin.Q = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.Q, satOne.IAKeyAdmin.Q), satTwo.IAKeyAdmin.Q);
-         satOne.IAKeyAdmin.PQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.PQ.Length);
-         satTwo.IAKeyAdmin.PQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.PQ.Length);
-         satThree.IAKeyAdmin.PQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.PQ, satOne.IAKeyAdmin.PQ), satTwo.IAKeyAdmin.PQ);
-         satOne.IAKeyAdmin.D = Crypto.CreateRandomEntropy(record.IAKeyAdmin.D.Length);
-         satTwo.IAKeyAdmin.D = Crypto.CreateRandomEntropy(record.IAKeyAdmin.D.Length);
-         satThree.IAKeyAdmin.D = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.D, satOne.IAKeyAdmin.D), satTwo.IAKeyAdmin.D);
-         satOne.IAKeyAdmin.DQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DQ.Length);
-         satTwo.IAKeyAdmin.DQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DQ.Length);
-         satThree.IAKeyAdmin.DQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.DQ, satOne.IAKeyAdmin.DQ), satTwo.IAKeyAdmin.DQ);
-         satOne.IAKeyAdmin.DP = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DP.Length);
-         satTwo.IAKeyAdmin.DP = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DP.Length);
-         satThree.IAKeyAdmin.DP = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.DP, satOne.IAKeyAdmin.DP), satTwo.IAKeyAdmin.DP);
-         satOne.IAKeyAdmin.Modulus = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Modulus.Length);
-         satTwo.IAKeyAdmin.Modulus = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Modulus.Length);
-         satThree.IAKeyAdmin.Modulus = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.Modulus, satOne.IAKeyAdmin.Modulus), satTwo.IAKeyAdmin.Modulus);
-         satOne.IAKeyAdmin.Exponent = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Exponent.Length);
-         satTwo.IAKeyAdmin.Exponent = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Exponent.Length);
-         satThree.IAKeyAdmin.Exponent = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.Exponent, satOne.IAKeyAdmin.Exponent), satTwo.IAKeyAdmin.Exponent);
-         satOne.FAKeyAdmin = Crypto.CreateRandomEntropy(record.FAKeyAdmin.Length);
-         satTwo.FAKeyAdmin = Crypto.CreateRandomEntropy(record.FAKeyAdmin.Length);
-         satThree.FAKeyAdmin = Crypto.XorArray(Crypto.XorArray(record.FAKeyAdmin, satOne.FAKeyAdmin), satTwo.FAKeyAdmin);
-         satOne.IAKeyTarget = new RSAKey();
-         satTwo.IAKeyTarget = new RSAKey();
-         satThree.IAKeyTarget = new RSAKey();
-         satOne.IAKeyTarget.P = Crypto.CreateRandomEntropy(record.IAKeyTarget.P.Length);
-         satTwo.IAKeyTarget.P = Crypto.CreateRandomEntropy(record.IAKeyTarget.P.Length);
-         satThree.IAKeyTarget.P = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.P, satOne.IAKeyTarget.P), satTwo.IAKeyTarget.P);
-         satOne.IAKeyTarget.Q = Crypto.CreateRandomEntropy(record.IAKeyTarget.Q.Length);
-         satTwo.IAKeyTarget.Q = Crypto.CreateRandomEntropy(record.IAKeyTarget.Q.Length);
-         satThree.IAKeyTarget.Q = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.Q, satOne.IAKeyTarget.Q), satTwo.IAKeyTarget.Q);
-         satOne.IAKeyTarget.PQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.PQ.Length);
-         satTwo.IAKeyTarget.PQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.PQ.Length);
-         satThree.IAKeyTarget.PQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.PQ, satOne.IAKeyTarget.PQ), satTwo.IAKeyTarget.PQ);
-         satOne.IAKeyTarget.D = Crypto.CreateRandomEntropy(record.IAKeyTarget.D.Length);
-         satTwo.IAKeyTarget.D = Crypto.CreateRandomEntropy(record.IAKeyTarget.D.Length);
-         satThree.IAKeyTarget.D = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.D, satOne.IAKeyTarget.D), satTwo.IAKeyTarget.D);
-         satOne.IAKeyTarget.DQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.DQ.Length);
-         satTwo.IAKeyTarget.DQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.DQ.Length);
-         satThree.IAKeyTarget.DQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.DQ, satOne.IAKeyTarget.DQ), satTwo.IAKeyTarget.DQ);
-         satOne.IAKeyTarget.DP = Crypto.CreateRandomEntropy(record.IAKeyTarget.DP.Length);
-         satTwo.IAKeyTarget.DP = Crypto.CreateRandomEntropy(record.IAKeyTarget.DP.Length);
-         satThree.IAKeyTarget.DP = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.DP, satOne.IAKeyTarget.DP), satTwo.IAKeyTarget.DP);
-         satOne.IAKeyTarget.Modulus = Crypto.CreateRandomEntropy(record.IAKeyTarget.Modulus.Length);
-         satTwo.IAKeyTarget.Modulus = Crypto.CreateRandomEntropy(record.IAKeyTarget.Modulus.Length);
-         satThree.IAKeyTarget.Modulus = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.Modulus, satOne.IAKeyTarget.Modulus), satTwo.IAKeyTarget.Modulus);
-         satOne.IAKeyTarget.Exponent = Crypto.CreateRandomEntropy(record.IAKeyTarget.Exponent.Length);
-         satTwo.IAKeyTarget.Exponent = Crypto.CreateRandomEntropy(record.IAKeyTarget.Exponent.Length);
-         satThree.IAKeyTarget.Exponent = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.Exponent, satOne.IAKeyTarget.Exponent), satTwo.IAKeyTarget.Exponent);
-         satOne.FAKeyTarget = Crypto.CreateRandomEntropy(record.FAKeyTarget.Length);
-         satTwo.FAKeyTarget = Crypto.CreateRandomEntropy(record.FAKeyTarget.Length);
-         satThree.FAKeyTarget = Crypto.XorArray(Crypto.XorArray(record.FAKeyTarget, satOne.FAKeyTarget), satTwo.FAKeyTarget);
+         partThree.IAKeyAdmin.P = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.P, partOne.IAKeyAdmin.P), partTwo.IAKeyAdmin.P);
+         partOne.IAKeyAdmin.Q = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Q.Length);
+         partTwo.IAKeyAdmin.Q = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Q.Length);
+         partThree.IAKeyAdmin.Q = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.Q, partOne.IAKeyAdmin.Q), partTwo.IAKeyAdmin.Q);
+         partOne.IAKeyAdmin.PQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.PQ.Length);
+         partTwo.IAKeyAdmin.PQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.PQ.Length);
+         partThree.IAKeyAdmin.PQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.PQ, partOne.IAKeyAdmin.PQ), partTwo.IAKeyAdmin.PQ);
+         partOne.IAKeyAdmin.D = Crypto.CreateRandomEntropy(record.IAKeyAdmin.D.Length);
+         partTwo.IAKeyAdmin.D = Crypto.CreateRandomEntropy(record.IAKeyAdmin.D.Length);
+         partThree.IAKeyAdmin.D = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.D, partOne.IAKeyAdmin.D), partTwo.IAKeyAdmin.D);
+         partOne.IAKeyAdmin.DQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DQ.Length);
+         partTwo.IAKeyAdmin.DQ = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DQ.Length);
+         partThree.IAKeyAdmin.DQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.DQ, partOne.IAKeyAdmin.DQ), partTwo.IAKeyAdmin.DQ);
+         partOne.IAKeyAdmin.DP = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DP.Length);
+         partTwo.IAKeyAdmin.DP = Crypto.CreateRandomEntropy(record.IAKeyAdmin.DP.Length);
+         partThree.IAKeyAdmin.DP = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.DP, partOne.IAKeyAdmin.DP), partTwo.IAKeyAdmin.DP);
+         partOne.IAKeyAdmin.Modulus = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Modulus.Length);
+         partTwo.IAKeyAdmin.Modulus = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Modulus.Length);
+         partThree.IAKeyAdmin.Modulus = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.Modulus, partOne.IAKeyAdmin.Modulus), partTwo.IAKeyAdmin.Modulus);
+         partOne.IAKeyAdmin.Exponent = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Exponent.Length);
+         partTwo.IAKeyAdmin.Exponent = Crypto.CreateRandomEntropy(record.IAKeyAdmin.Exponent.Length);
+         partThree.IAKeyAdmin.Exponent = Crypto.XorArray(Crypto.XorArray(record.IAKeyAdmin.Exponent, partOne.IAKeyAdmin.Exponent), partTwo.IAKeyAdmin.Exponent);
+         partOne.FAKeyAdmin = Crypto.CreateRandomEntropy(record.FAKeyAdmin.Length);
+         partTwo.FAKeyAdmin = Crypto.CreateRandomEntropy(record.FAKeyAdmin.Length);
+         partThree.FAKeyAdmin = Crypto.XorArray(Crypto.XorArray(record.FAKeyAdmin, partOne.FAKeyAdmin), partTwo.FAKeyAdmin);
+         partOne.IAKeyTarget = new RSAKey();
+         partTwo.IAKeyTarget = new RSAKey();
+         partThree.IAKeyTarget = new RSAKey();
+         partOne.IAKeyTarget.P = Crypto.CreateRandomEntropy(record.IAKeyTarget.P.Length);
+         partTwo.IAKeyTarget.P = Crypto.CreateRandomEntropy(record.IAKeyTarget.P.Length);
+         partThree.IAKeyTarget.P = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.P, partOne.IAKeyTarget.P), partTwo.IAKeyTarget.P);
+         partOne.IAKeyTarget.Q = Crypto.CreateRandomEntropy(record.IAKeyTarget.Q.Length);
+         partTwo.IAKeyTarget.Q = Crypto.CreateRandomEntropy(record.IAKeyTarget.Q.Length);
+         partThree.IAKeyTarget.Q = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.Q, partOne.IAKeyTarget.Q), partTwo.IAKeyTarget.Q);
+         partOne.IAKeyTarget.PQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.PQ.Length);
+         partTwo.IAKeyTarget.PQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.PQ.Length);
+         partThree.IAKeyTarget.PQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.PQ, partOne.IAKeyTarget.PQ), partTwo.IAKeyTarget.PQ);
+         partOne.IAKeyTarget.D = Crypto.CreateRandomEntropy(record.IAKeyTarget.D.Length);
+         partTwo.IAKeyTarget.D = Crypto.CreateRandomEntropy(record.IAKeyTarget.D.Length);
+         partThree.IAKeyTarget.D = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.D, partOne.IAKeyTarget.D), partTwo.IAKeyTarget.D);
+         partOne.IAKeyTarget.DQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.DQ.Length);
+         partTwo.IAKeyTarget.DQ = Crypto.CreateRandomEntropy(record.IAKeyTarget.DQ.Length);
+         partThree.IAKeyTarget.DQ = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.DQ, partOne.IAKeyTarget.DQ), partTwo.IAKeyTarget.DQ);
+         partOne.IAKeyTarget.DP = Crypto.CreateRandomEntropy(record.IAKeyTarget.DP.Length);
+         partTwo.IAKeyTarget.DP = Crypto.CreateRandomEntropy(record.IAKeyTarget.DP.Length);
+         partThree.IAKeyTarget.DP = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.DP, partOne.IAKeyTarget.DP), partTwo.IAKeyTarget.DP);
+         partOne.IAKeyTarget.Modulus = Crypto.CreateRandomEntropy(record.IAKeyTarget.Modulus.Length);
+         partTwo.IAKeyTarget.Modulus = Crypto.CreateRandomEntropy(record.IAKeyTarget.Modulus.Length);
+         partThree.IAKeyTarget.Modulus = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.Modulus, partOne.IAKeyTarget.Modulus), partTwo.IAKeyTarget.Modulus);
+         partOne.IAKeyTarget.Exponent = Crypto.CreateRandomEntropy(record.IAKeyTarget.Exponent.Length);
+         partTwo.IAKeyTarget.Exponent = Crypto.CreateRandomEntropy(record.IAKeyTarget.Exponent.Length);
+         partThree.IAKeyTarget.Exponent = Crypto.XorArray(Crypto.XorArray(record.IAKeyTarget.Exponent, partOne.IAKeyTarget.Exponent), partTwo.IAKeyTarget.Exponent);
+         partOne.FAKeyTarget = Crypto.CreateRandomEntropy(record.FAKeyTarget.Length);
+         partTwo.FAKeyTarget = Crypto.CreateRandomEntropy(record.FAKeyTarget.Length);
+         partThree.FAKeyTarget = Crypto.XorArray(Crypto.XorArray(record.FAKeyTarget, partOne.FAKeyTarget), partTwo.FAKeyTarget);
          // The hashes are stored whole in every part, not split. Each file shows the hashes but no
          // key material. LoadParts relies on all three carrying the same values.
-         satOne.IAKeyAdminHash = record.IAKeyAdminHash;
-         satOne.FAKeyAdminHash = record.FAKeyAdminHash;
-         satOne.IAKeyTargetHash = record.IAKeyTargetHash;
-         satOne.FAKeyTargetHash = record.FAKeyTargetHash;
-         satTwo.IAKeyAdminHash = record.IAKeyAdminHash;
-         satTwo.FAKeyAdminHash = record.FAKeyAdminHash;
-         satTwo.IAKeyTargetHash = record.IAKeyTargetHash;
-         satTwo.FAKeyTargetHash = record.FAKeyTargetHash;
-         satThree.IAKeyAdminHash = record.IAKeyAdminHash;
-         satThree.FAKeyAdminHash = record.FAKeyAdminHash;
-         satThree.IAKeyTargetHash = record.IAKeyTargetHash;
-         satThree.FAKeyTargetHash = record.FAKeyTargetHash;
+         partOne.IAKeyAdminHash = record.IAKeyAdminHash;
+         partOne.FAKeyAdminHash = record.FAKeyAdminHash;
+         partOne.IAKeyTargetHash = record.IAKeyTargetHash;
+         partOne.FAKeyTargetHash = record.FAKeyTargetHash;
+         partTwo.IAKeyAdminHash = record.IAKeyAdminHash;
+         partTwo.FAKeyAdminHash = record.FAKeyAdminHash;
+         partTwo.IAKeyTargetHash = record.IAKeyTargetHash;
+         partTwo.FAKeyTargetHash = record.FAKeyTargetHash;
+         partThree.IAKeyAdminHash = record.IAKeyAdminHash;
+         partThree.FAKeyAdminHash = record.FAKeyAdminHash;
+         partThree.IAKeyTargetHash = record.IAKeyTargetHash;
+         partThree.FAKeyTargetHash = record.FAKeyTargetHash;
          // The directory is checked only after all shares are built. A missing directory throws
          // here, before any file is written.
          DirectoryInfo info = new DirectoryInfo(directory);
@@ -246,14 +246,14 @@ namespace PACManager {
          // separator is the platform's own, and LoadParts builds the same names, so both format
          // strings must stay equal.
          string files = "{0}" + Path.DirectorySeparatorChar + "{1}-{2}of{3}.XML";
-         string satOnePath = string.Format(files, new Object[] { info.FullName, prefix, "1", "3" });
-         string satTwoPath = string.Format(files, new Object[] { info.FullName, prefix, "2", "3" });
-         string satThreePath = string.Format(files, new Object[] { info.FullName, prefix, "3", "3" });
+         string partOnePath = string.Format(files, new Object[] { info.FullName, prefix, "1", "3" });
+         string partTwoPath = string.Format(files, new Object[] { info.FullName, prefix, "2", "3" });
+         string partThreePath = string.Format(files, new Object[] { info.FullName, prefix, "3", "3" });
          // The files are written one by one. A failure on a later file leaves the earlier parts on
          // disk.
-         Serialiser<KeyStorageRecord>.Save(satOnePath, satOne);
-         Serialiser<KeyStorageRecord>.Save(satTwoPath, satTwo);
-         Serialiser<KeyStorageRecord>.Save(satThreePath, satThree);
+         Serialiser<KeyStorageRecord>.Save(partOnePath, partOne);
+         Serialiser<KeyStorageRecord>.Save(partTwoPath, partTwo);
+         Serialiser<KeyStorageRecord>.Save(partThreePath, partThree);
       }
       /// <summary>
       /// This is the reverse of SaveParts. The same prefix and directory must be given, and all
@@ -264,75 +264,75 @@ namespace PACManager {
          DirectoryInfo info = new DirectoryInfo(directory);
          if (!info.Exists) throw new InvalidOperationException("Specified path is invalid.");
          string files = "{0}" + Path.DirectorySeparatorChar + "{1}-{2}of{3}.XML";
-         string satOnePath = string.Format(files, new Object[] { info.FullName, prefix, "1", "3" });
-         string satTwoPath = string.Format(files, new Object[] { info.FullName, prefix, "2", "3" });
-         string satThreePath = string.Format(files, new Object[] { info.FullName, prefix, "3", "3" });
-         KeyStorageRecord sat1 = Serialiser<KeyStorageRecord>.Load(satOnePath);
-         KeyStorageRecord sat2 = Serialiser<KeyStorageRecord>.Load(satTwoPath);
-         KeyStorageRecord sat3 = Serialiser<KeyStorageRecord>.Load(satThreePath);
+         string partOnePath = string.Format(files, new Object[] { info.FullName, prefix, "1", "3" });
+         string partTwoPath = string.Format(files, new Object[] { info.FullName, prefix, "2", "3" });
+         string partThreePath = string.Format(files, new Object[] { info.FullName, prefix, "3", "3" });
+         KeyStorageRecord partOne = Serialiser<KeyStorageRecord>.Load(partOnePath);
+         KeyStorageRecord partTwo = Serialiser<KeyStorageRecord>.Load(partTwoPath);
+         KeyStorageRecord partThree = Serialiser<KeyStorageRecord>.Load(partThreePath);
          // Only Part is checked. PartCount is not read, so a single-file record renamed into this
          // pattern passes this test with Part 1 only.
-         if (!(sat1.Part == 1 && sat2.Part == 2 && sat3.Part == 3)) {
+         if (!(partOne.Part == 1 && partTwo.Part == 2 && partThree.Part == 3)) {
             throw new ArgumentException("Invalid part identifiers");
          }
          // These checks compare only the stored hashes across the files. They reject parts that
          // come from different saves before any merge is tried.
          if (
-            !Converters.CompareArray(sat1.IAKeyAdminHash, sat2.IAKeyAdminHash)
+            !Converters.CompareArray(partOne.IAKeyAdminHash, partTwo.IAKeyAdminHash)
             ||
-            !Converters.CompareArray(sat2.IAKeyAdminHash, sat3.IAKeyAdminHash)
+            !Converters.CompareArray(partTwo.IAKeyAdminHash, partThree.IAKeyAdminHash)
          ) {
             throw new ArgumentException("Hash comparison failed for key 'IA Key - Admin'");
          }
          if (
-            !Converters.CompareArray(sat1.IAKeyTargetHash, sat2.IAKeyTargetHash)
+            !Converters.CompareArray(partOne.IAKeyTargetHash, partTwo.IAKeyTargetHash)
             ||
-            !Converters.CompareArray(sat2.IAKeyTargetHash, sat3.IAKeyTargetHash)
+            !Converters.CompareArray(partTwo.IAKeyTargetHash, partThree.IAKeyTargetHash)
          ) {
             throw new ArgumentException("Hash comparison failed for key 'IA Key - Target'");
          }
          if (
-            !Converters.CompareArray(sat1.FAKeyAdminHash, sat2.FAKeyAdminHash)
+            !Converters.CompareArray(partOne.FAKeyAdminHash, partTwo.FAKeyAdminHash)
             ||
-            !Converters.CompareArray(sat2.FAKeyAdminHash, sat3.FAKeyAdminHash)
+            !Converters.CompareArray(partTwo.FAKeyAdminHash, partThree.FAKeyAdminHash)
          ) {
             throw new ArgumentException("Hash comparison failed for key 'FA Key - Admin'");
          }
          if (
-            !Converters.CompareArray(sat1.FAKeyTargetHash, sat2.FAKeyTargetHash)
+            !Converters.CompareArray(partOne.FAKeyTargetHash, partTwo.FAKeyTargetHash)
             ||
-            !Converters.CompareArray(sat2.FAKeyTargetHash, sat3.FAKeyTargetHash)
+            !Converters.CompareArray(partTwo.FAKeyTargetHash, partThree.FAKeyTargetHash)
          ) {
             throw new ArgumentException("Hash comparison failed for key 'FA Key - Target'");
          }
          result.IAKeyAdmin = new RSAKey();
          // XOR is commutative and associative, so the order 3, 2, 1 gives the same result as the
          // order used in SaveParts.
-         result.IAKeyAdmin.P = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.P, sat2.IAKeyAdmin.P), sat1.IAKeyAdmin.P);
-         result.IAKeyAdmin.Q = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.Q, sat2.IAKeyAdmin.Q), sat1.IAKeyAdmin.Q);
-         result.IAKeyAdmin.PQ = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.PQ, sat2.IAKeyAdmin.PQ), sat1.IAKeyAdmin.PQ);
-         result.IAKeyAdmin.D = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.D, sat2.IAKeyAdmin.D), sat1.IAKeyAdmin.D);
-         result.IAKeyAdmin.DQ = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.DQ, sat2.IAKeyAdmin.DQ), sat1.IAKeyAdmin.DQ);
-         result.IAKeyAdmin.DP = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.DP, sat2.IAKeyAdmin.DP), sat1.IAKeyAdmin.DP);
-         result.IAKeyAdmin.Modulus = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.Modulus, sat2.IAKeyAdmin.Modulus), sat1.IAKeyAdmin.Modulus);
-         result.IAKeyAdmin.Exponent = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyAdmin.Exponent, sat2.IAKeyAdmin.Exponent), sat1.IAKeyAdmin.Exponent);
-         result.FAKeyAdmin = Crypto.XorArray(Crypto.XorArray(sat3.FAKeyAdmin, sat2.FAKeyAdmin), sat1.FAKeyAdmin);
+         result.IAKeyAdmin.P = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.P, partTwo.IAKeyAdmin.P), partOne.IAKeyAdmin.P);
+         result.IAKeyAdmin.Q = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.Q, partTwo.IAKeyAdmin.Q), partOne.IAKeyAdmin.Q);
+         result.IAKeyAdmin.PQ = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.PQ, partTwo.IAKeyAdmin.PQ), partOne.IAKeyAdmin.PQ);
+         result.IAKeyAdmin.D = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.D, partTwo.IAKeyAdmin.D), partOne.IAKeyAdmin.D);
+         result.IAKeyAdmin.DQ = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.DQ, partTwo.IAKeyAdmin.DQ), partOne.IAKeyAdmin.DQ);
+         result.IAKeyAdmin.DP = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.DP, partTwo.IAKeyAdmin.DP), partOne.IAKeyAdmin.DP);
+         result.IAKeyAdmin.Modulus = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.Modulus, partTwo.IAKeyAdmin.Modulus), partOne.IAKeyAdmin.Modulus);
+         result.IAKeyAdmin.Exponent = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyAdmin.Exponent, partTwo.IAKeyAdmin.Exponent), partOne.IAKeyAdmin.Exponent);
+         result.FAKeyAdmin = Crypto.XorArray(Crypto.XorArray(partThree.FAKeyAdmin, partTwo.FAKeyAdmin), partOne.FAKeyAdmin);
          result.IAKeyTarget = new RSAKey();
-         result.IAKeyTarget.P = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.P, sat2.IAKeyTarget.P), sat1.IAKeyTarget.P);
-         result.IAKeyTarget.Q = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.Q, sat2.IAKeyTarget.Q), sat1.IAKeyTarget.Q);
-         result.IAKeyTarget.PQ = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.PQ, sat2.IAKeyTarget.PQ), sat1.IAKeyTarget.PQ);
-         result.IAKeyTarget.D = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.D, sat2.IAKeyTarget.D), sat1.IAKeyTarget.D);
-         result.IAKeyTarget.DQ = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.DQ, sat2.IAKeyTarget.DQ), sat1.IAKeyTarget.DQ);
-         result.IAKeyTarget.DP = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.DP, sat2.IAKeyTarget.DP), sat1.IAKeyTarget.DP);
-         result.IAKeyTarget.Modulus = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.Modulus, sat2.IAKeyTarget.Modulus), sat1.IAKeyTarget.Modulus);
-         result.IAKeyTarget.Exponent = Crypto.XorArray(Crypto.XorArray(sat3.IAKeyTarget.Exponent, sat2.IAKeyTarget.Exponent), sat1.IAKeyTarget.Exponent);
-         result.FAKeyTarget = Crypto.XorArray(Crypto.XorArray(sat3.FAKeyTarget, sat2.FAKeyTarget), sat1.FAKeyTarget);
+         result.IAKeyTarget.P = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.P, partTwo.IAKeyTarget.P), partOne.IAKeyTarget.P);
+         result.IAKeyTarget.Q = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.Q, partTwo.IAKeyTarget.Q), partOne.IAKeyTarget.Q);
+         result.IAKeyTarget.PQ = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.PQ, partTwo.IAKeyTarget.PQ), partOne.IAKeyTarget.PQ);
+         result.IAKeyTarget.D = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.D, partTwo.IAKeyTarget.D), partOne.IAKeyTarget.D);
+         result.IAKeyTarget.DQ = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.DQ, partTwo.IAKeyTarget.DQ), partOne.IAKeyTarget.DQ);
+         result.IAKeyTarget.DP = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.DP, partTwo.IAKeyTarget.DP), partOne.IAKeyTarget.DP);
+         result.IAKeyTarget.Modulus = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.Modulus, partTwo.IAKeyTarget.Modulus), partOne.IAKeyTarget.Modulus);
+         result.IAKeyTarget.Exponent = Crypto.XorArray(Crypto.XorArray(partThree.IAKeyTarget.Exponent, partTwo.IAKeyTarget.Exponent), partOne.IAKeyTarget.Exponent);
+         result.FAKeyTarget = Crypto.XorArray(Crypto.XorArray(partThree.FAKeyTarget, partTwo.FAKeyTarget), partOne.FAKeyTarget);
          // The merged record keeps Part and PartCount at 0, since only the keys and hashes are
          // set.
-         result.IAKeyAdminHash = sat1.IAKeyAdminHash;
-         result.FAKeyAdminHash = sat1.FAKeyAdminHash;
-         result.IAKeyTargetHash = sat1.IAKeyTargetHash;
-         result.FAKeyTargetHash = sat1.FAKeyTargetHash;
+         result.IAKeyAdminHash = partOne.IAKeyAdminHash;
+         result.FAKeyAdminHash = partOne.FAKeyAdminHash;
+         result.IAKeyTargetHash = partOne.IAKeyTargetHash;
+         result.FAKeyTargetHash = partOne.FAKeyTargetHash;
          // This is the only check on the shares themselves. A changed or swapped share gives a key
          // whose hash differs from the stored one.
          if (!result.VerifyHashes()) throw new InvalidOperationException("Hash check failed on combined key part, key merging failed.");
